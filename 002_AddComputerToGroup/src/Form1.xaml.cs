@@ -19,7 +19,7 @@ namespace AddComputerToGroup
         /// </summary>
         private void UserControl_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-
+            label1.Content = e.NewValue;
         }
     }
 }
