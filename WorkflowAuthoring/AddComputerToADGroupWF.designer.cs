@@ -29,7 +29,7 @@ namespace WorkflowAuthoring {
             this.setActivityStatusToCompleted1.CurrentObject = null;
             this.setActivityStatusToCompleted1.Name = "setActivityStatusToCompleted1";
             this.setActivityStatusToCompleted1.PropertyToBind = null;
-            this.setActivityStatusToCompleted1.SetBinding(global::Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.SetActivityStatusToCompleted.ActivityIdProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.setActivityStatusToCompleted1.SetBinding(global::Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.SetActivityStatusToCompleted.ActivityIdProperty, activitybind1);
             // 
             // addADDSComputerToGroup1
             // 
@@ -41,8 +41,8 @@ namespace WorkflowAuthoring {
             this.addADDSComputerToGroup1.CurrentObject = null;
             this.addADDSComputerToGroup1.Name = "addADDSComputerToGroup1";
             this.addADDSComputerToGroup1.PropertyToBind = null;
-            this.addADDSComputerToGroup1.SetBinding(Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.AddADDSComputerToGroup.GroupNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
-            this.addADDSComputerToGroup1.SetBinding(Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.AddADDSComputerToGroup.ComputerNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            this.addADDSComputerToGroup1.SetBinding(Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.AddADDSComputerToGroup.GroupNameProperty, activitybind2);
+            this.addADDSComputerToGroup1.SetBinding(Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.AddADDSComputerToGroup.ComputerNameProperty, activitybind3);
             // 
             // AddComputerToADGroupWF
             // 
